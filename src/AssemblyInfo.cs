@@ -1,0 +1,6 @@
+namespace Caldarel.CoreAPI.Contracts
+{
+    class AssemblyInfo
+    {
+    }
+}

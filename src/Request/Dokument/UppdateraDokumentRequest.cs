@@ -1,0 +1,30 @@
+using System.ComponentModel.DataAnnotations;
+using Caldarel.CoreAPI.Contracts.Entities.Common;
+using Caldarel.CoreAPI.Contracts.Entities.Dokument;
+
+namespace Caldarel.CoreAPI.Contracts.Request.Dokument
+{
+    public class UppdateraDokumentRequest
+    {
+        [Required]
+        public string DokumentUrl { get; set; } = default!;
+        /// <summary>
+        /// Not marked Required, unlike the two neighbouring properties, so validation accepts a
+        /// missing reviewer.
+        /// </summary>
+        public string GranskadAv { get; set; } = default!;
+        [Required]
+        public UppdateraDokumentEgenskaper Egenskaper { get; set; } = default!;
+
+        /// <summary>
+        /// Extends the shared metadata with a required cooperative id and an optional new file
+        /// name.
+        /// </summary>
+        public class UppdateraDokumentEgenskaper : Dokumentegenskaper
+        {
+            [Required]
+            public int FöreningsId { get; set; }
+            public string? Filnamn { get; set; }
+        }
+    }
+}

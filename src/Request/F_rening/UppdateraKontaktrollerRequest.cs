@@ -1,0 +1,9 @@
+namespace Caldarel.CoreAPI.Contracts.Request.Förening;
+
+/// <summary>
+/// Replaces the contact roles.
+/// </summary>
+public class UppdateraKontaktrollerRequest
+{
+    public List<string> Kontaktroller { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Caldarel.CoreAPI.Contracts.Request;
+
+public class FilInformation
+{
+    public string Typ { get; set; }
+    public string Filnamn { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Caldarel.CoreAPI.Contracts.Request.Onboarding
+{
+    public class RegistreraÖppnadKycData
+    {
+        public string Organisationsnummer { get; set; }
+    }
+}

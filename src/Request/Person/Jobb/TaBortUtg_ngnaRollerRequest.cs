@@ -1,0 +1,9 @@
+using System;
+
+namespace Caldarel.CoreAPI.Contracts.Request.Person.Jobb
+{
+    public class TaBortUtgångnaRollerRequest
+    {
+        public DateTime? SlutDatum { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Caldarel.CoreAPI.Contracts.Request.Samfällighet
+{
+    public class ÄndraGemensamhetsanläggningRequest
+    {
+        public string Namn { get; set; }
+    }
+}

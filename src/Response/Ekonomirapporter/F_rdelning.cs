@@ -1,0 +1,23 @@
+namespace Caldarel.CoreAPI.Contracts.Response.Ekonomirapporter;
+
+/// <summary>
+/// Distribution keys for spreading an account amount; the names stay as they are because they may
+/// be serialized by name.
+/// </summary>
+public enum Fördelning
+{
+    Årsavgiftsandel,
+    Lagenhetsyta,
+    Hyresandel,
+    Kvadratmeter,
+    LikaMångaKronor,
+    ForsäljningsvärdeFastigheten,
+    AntalLagenheter,
+    LikaMångaProcent,
+    HyresfördelningFastighet,
+    Uthyrningsandel,
+    JA_NEJ_2,
+    OMRAKE_N,
+    OMRAKE_S,
+    OMRAKE_KUND,
+}
