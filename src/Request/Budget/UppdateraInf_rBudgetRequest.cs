@@ -1,4 +1,3 @@
-using Caldarel.CoreAPI.Contracts.Entities.Förening;
 using System.Diagnostics.CodeAnalysis;
 
 namespace Caldarel.CoreAPI.Contracts.Request.Budget

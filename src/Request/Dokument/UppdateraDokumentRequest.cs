@@ -1,6 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using Caldarel.CoreAPI.Contracts.Entities.Common;
-using Caldarel.CoreAPI.Contracts.Entities.Dokument;
 
 namespace Caldarel.CoreAPI.Contracts.Request.Dokument
 {

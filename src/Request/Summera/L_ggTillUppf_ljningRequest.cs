@@ -1,4 +1,3 @@
-using Caldarel.CoreAPI.Contracts.Enum;
 using Caldarel.CoreAPI.Contracts.Response.Summera;
 
 namespace Caldarel.CoreAPI.Contracts.Request.Summera;

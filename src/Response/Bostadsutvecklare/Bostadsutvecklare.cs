@@ -1,4 +1,3 @@
-using Caldarel.CoreAPI.Contracts.Entities.Person;
 using Caldarel.CoreAPI.Contracts.Response.Lägenhetsförteckning;
 using System.Collections.Generic;
 

@@ -20,4 +20,9 @@ public enum Fördelning
     OMRAKE_N,
     OMRAKE_S,
     OMRAKE_KUND,
+    /// <summary>
+    /// These explicit numbers are fixed codes, so they must not be renumbered.
+    /// </summary>
+    Jämn = 20,
+    Fjärrvärme = 24
 }

@@ -7,7 +7,7 @@ namespace Caldarel.CoreAPI.Contracts.Response.Förening;
 /// </summary>
 public class PersonMedRoll
 {
-    public required Person Person { get; set; }
+    public required Response.Person.Person Person { get; set; }
 
     public string[]? Roller { get; set; }
 }

@@ -29,7 +29,7 @@ public class MedlemMedInnehav
 
     public string? FakturamottagareId { get; set; }
 
-    public Hyresavtal.Adress? Adress { get; set; }
+    public Response.Adress? Adress { get; set; }
 
     /// <summary>
     /// Virtual so the subclass can override it.

@@ -14,7 +14,7 @@ public class SffMedlem
     public string? Mobiltelefon { get; set; }
     public string? Hemtelefon { get; set; }
     public string? FakturamottagareId { get; set; }
-    public Hyresavtal.Adress? Adress { get; set; }
+    public Response.Adress? Adress { get; set; }
 
     /// <summary>
     /// Defaults to an empty list.

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Caldarel.CoreAPI.Contracts.Response.Backend;
 
 namespace Caldarel.CoreAPI.Contracts.Response.Summera;
 

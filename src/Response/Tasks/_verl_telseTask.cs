@@ -13,7 +13,7 @@ public class ÖverlåtelseTask : TaskBase
     public override string TaskType => "overlatelse";
     public string Övergångstyp { get; set; }
     public bool Andelsöverlåtelse { get; set; }
-    public Mäklare Mäklare { get; set; }
+    public Entities.Överlåtelse.Mäklare Mäklare { get; set; }
     public IReadOnlyList<ÖverlåtelsePart> Köpare { get; set; }
     public IReadOnlyList<ÖverlåtelsePart> Säljare { get; set; }
     public Objekt Lägenhet { get; set; }

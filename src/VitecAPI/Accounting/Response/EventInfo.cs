@@ -3,6 +3,6 @@ namespace Caldarel.CoreAPI.Contracts.VitecAPI.Accounting.Response
     public class EventInfo
     {
         public int EventId { get; set; }
-        public Shared.ProcessingCode ProcessingCode { get; set; }
+        public ProcessingCode ProcessingCode { get; set; }
     }
 }
