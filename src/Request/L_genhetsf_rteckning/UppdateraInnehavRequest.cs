@@ -62,15 +62,13 @@ public class InnehavsÄndring
 
                 if (inn.Förvärvsbelopp.HasValue)
                 {
-                    // Unlike the lines above, this line and the next one end without a newline, so
-                    // several of them run together in the text.
-                    text += $"Förvärvsbelopp ({inn.PersonId}) => {inn.Förvärvsbelopp}";
+                    text += $"Förvärvsbelopp ({inn.PersonId}) => {inn.Förvärvsbelopp}\n";
                 }
 
                 if (inn.BenefiktFörvärvsbelopp.HasValue)
                 {
                     text +=
-                        $"BenefiktFörvärvsbelopp ({inn.PersonId}) => {inn.BenefiktFörvärvsbelopp}";
+                        $"BenefiktFörvärvsbelopp ({inn.PersonId}) => {inn.BenefiktFörvärvsbelopp}\n";
                 }
             }
 
