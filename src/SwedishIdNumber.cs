@@ -470,7 +470,7 @@ namespace Caldarel.CoreAPI.Contracts
 
                         if ((syscal.Year - Group1 > 100)
                             || ((syscal.Year - Group1 == 100) && (syscal.Month > Group2))
-                            || ((syscal.Year - Group1 == 100) && (syscal.Month == Group2) && (syscal.Day >= Group3)))
+                            || ((syscal.Year - Group1 == 100) && (syscal.Month == Group2) && (syscal.Day >= Date.Day)))
                             dash = '+';
                         break;
                 }

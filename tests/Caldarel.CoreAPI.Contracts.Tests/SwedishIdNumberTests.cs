@@ -71,13 +71,16 @@ public class SwedishIdNumberTests : IDisposable
     }
 
     [Theory]
-    [InlineData(15, "250615+1238")]
-    [InlineData(14, "250615-1238")]
-    public void Plustecken_FrånHundraårsdagen(int dag, string väntat)
+    [InlineData(15, 15, '+')]
+    [InlineData(14, 15, '-')]
+    [InlineData(15, 75, '+')]
+    [InlineData(14, 75, '-')]
+    public void Plustecken_FrånHundraårsdagen(int dag, int födelsedag, char tecken)
     {
         SwedishIdNumber.SetToday(new DateTime(2025, 6, dag));
 
-        Assert.Equal(väntat, new SwedishIdNumber(1925, 6, 15, 123, true).ToString(SwedishIdNumberFormat.ShortDashed));
+        var kort = new SwedishIdNumber(1925, 6, födelsedag, 123, true).ToString(SwedishIdNumberFormat.ShortDashed);
+        Assert.Equal(tecken, kort[6]);
     }
 
     [Fact]
