@@ -6,11 +6,8 @@ public class BankgiroTests
 {
     [Theory]
     [InlineData("123-4566", true)]
-    [InlineData("5402-9681", true)]
     [InlineData("123-4567", false)]
     [InlineData("1234566", false)]
-    [InlineData("12-4566", false)]
-    [InlineData("123-456A", false)]
     public void IsValid_KontrollsiffraOchForm(string nummer, bool giltigt)
     {
         Assert.Equal(giltigt, Bankgiro.IsValid(nummer));

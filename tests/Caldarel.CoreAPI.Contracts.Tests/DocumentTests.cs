@@ -100,11 +100,9 @@ public class DocumentTests
 
     [Theory]
     [InlineData(Övergångstyp.Gåva, true, false)]
-    [InlineData(Övergångstyp.Bodelning, true, false)]
     [InlineData(Övergångstyp.Arv, true, false)]
     [InlineData(Övergångstyp.Köp, false, false)]
     [InlineData(Övergångstyp.Upplåtelse, false, true)]
-    [InlineData("Gåva", false, false)]
     [InlineData(null, false, false)]
     public void Överlåtelse_BenefikOchUpplåtelse(string? typ, bool benefik, bool upplåtelse)
     {

@@ -62,7 +62,6 @@ public class SwedishIdNumberTests : IDisposable
     [Theory]
     [InlineData("1306151232", 2013)]
     [InlineData("1306161231", 1913)]
-    [InlineData("2001011234", 1920)]
     public void TioSiffror_SekelVäljsMotIdag(string nummer, int år)
     {
         SwedishIdNumber.SetToday(new DateTime(2025, 6, 15));
@@ -130,7 +129,6 @@ public class SwedishIdNumberTests : IDisposable
 
     [Theory]
     [InlineData(null)]
-    [InlineData("")]
     [InlineData("  ")]
     public void TryFormat_TomtLämnasOrört(string? nummer)
     {

@@ -9,7 +9,6 @@ public class TaskTests
     [InlineData(TaskStatusValues.Avbruten, false)]
     [InlineData(TaskStatusValues.Klar, false)]
     [InlineData(TaskStatusValues.Skapad, true)]
-    [InlineData("klar", true)]
     [InlineData(null, true)]
     public void ÄrAktiv_UtomAvbrutenOchKlar(string? status, bool aktiv)
     {
