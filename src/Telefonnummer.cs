@@ -31,12 +31,12 @@ namespace Caldarel.CoreAPI.Contracts
         /// anything starting 1 gives 1. Codes not listed fall back to the first three digits.
         /// </summary>
         public static readonly int[] kortaLandskoder = new int[]
-            { 1, 20, 27, 30, 31, 32, 33, 34, 36, 39,
+            { 1, 7, 20, 27, 30, 31, 32, 33, 34, 36, 39,
             40, 41, 43, 44, 45, 46, 47, 48, 49,
             51, 52, 53, 54, 55, 56, 57, 58, 
             60, 61, 62, 63, 64, 65, 66,
             81, 82, 84, 86, 90, 91, 92, 93, 94,
-            5, 98};
+            95, 98};
 
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace Caldarel.CoreAPI.Contracts
             }
             else
             {
-                if (rensatNummer.Length > 11)
+                if (rensatNummer.Length > 11 || rensatNummer.Length < 3)
                 {
                     this.HanteraFelaktigtNummer(telefonnummer);
                     return;
@@ -212,8 +212,17 @@ namespace Caldarel.CoreAPI.Contracts
                 case TelefonnummerFormat.Intl:
                     return this.fullNumber;
                 case TelefonnummerFormat.BaraSiffror:
+                    if (this.riktnummer == null)
+                    {
+                        // Utland and Invalid have no area code: their own digits, a leading + as 00.
+                        return Regex.Replace(this.fullNumber.Replace("+", "00"), @"[^0-9]", "");
+                    }
                     return "0" + this.riktnummer + this.abonnentnummer;
                 case TelefonnummerFormat.RiktnrSeparat:
+                    if (this.riktnummer == null)
+                    {
+                        return this.fullNumber;
+                    }
                     if (this.Typ == TelefonnummerTyp.Mobil)
                     {
                         // Mobile numbers split one digit after the area code, so 0701234567 gives

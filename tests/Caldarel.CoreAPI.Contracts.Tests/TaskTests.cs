@@ -27,7 +27,7 @@ public class TaskTests
     public void Statusmängder_Medlemskap()
     {
         Assert.Contains(TaskStatusValues.UtläggAttesterat, TaskStatusValues.UtläggStatusValues);
-        Assert.DoesNotContain(TaskStatusValues.UtläggSignerat, TaskStatusValues.UtläggStatusValues);
+        Assert.Contains(TaskStatusValues.UtläggSignerat, TaskStatusValues.UtläggStatusValues);
         Assert.Contains(TaskStatusValues.ÖverlåtelseVäntarPåSignatur, TaskStatusValues.ÖverlåtelseStatusValues);
         Assert.DoesNotContain(TaskStatusValues.VäntarPåBackend, TaskStatusValues.ÖverlåtelseStatusValues);
     }

@@ -38,6 +38,8 @@ public class TelefonnummerTests
     [InlineData("+49 30 1234567", 49, "+49301234567")]
     [InlineData("001 212 555 0100", 1, "+12125550100")]
     [InlineData("+358 40 123 4567", 358, "+358401234567")]
+    [InlineData("+7 495 123 45 67", 7, "+74951234567")]
+    [InlineData("+598 2 123 4567", 598, "+59821234567")]
     public void Utlandsnummer_Landskod(string nummer, int landskod, string intl)
     {
         var tel = new Telefonnummer(nummer);
@@ -53,6 +55,7 @@ public class TelefonnummerTests
     [InlineData("+46 70 12")]
     [InlineData("+49 301")]
     [InlineData("okänt nummer")]
+    [InlineData("0 saknas")]
     public void FelaktigtNummer_Invalid(string nummer)
     {
         var tel = new Telefonnummer(nummer);

@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.Text.Json.Serialization;
 
 namespace Caldarel.CoreAPI.Contracts.Request.Dokument
 {
@@ -21,6 +22,7 @@ namespace Caldarel.CoreAPI.Contracts.Request.Dokument
         public class UppdateraDokumentEgenskaper : Dokumentegenskaper
         {
             [Required]
+            [JsonRequired]
             public int FöreningsId { get; set; }
             public string? Filnamn { get; set; }
         }

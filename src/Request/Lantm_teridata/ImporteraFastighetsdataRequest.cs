@@ -1,4 +1,5 @@
 using System.ComponentModel.DataAnnotations;
+using System.Text.Json.Serialization;
 
 namespace Caldarel.CoreAPI.Contracts.Request.Lantmäteridata;
 
@@ -14,9 +15,10 @@ public class ImporteraFastighetsdataRequest
     public string ReportToEmail { get; set; }
 
     /// <summary>
-    /// A non-nullable DateOnly always has a value, so Required does not reject an omitted date. An
-    /// omitted date binds as DateOnly.MinValue.
+    /// A non-nullable DateOnly always has a value, so Required alone does not reject an omitted
+    /// date; JsonRequired makes reading JSON without it fail.
     /// </summary>
     [Required]
+    [JsonRequired]
     public DateOnly Registerdatum { get; set; }
 }

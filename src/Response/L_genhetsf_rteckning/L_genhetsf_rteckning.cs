@@ -1,6 +1,6 @@
 using System.Text.Json.Serialization;
 
-namespace Caldarel.CoreAPI.Contracts.Response.Lägenhetsförteckning;
+namespace Caldarel.CoreAPI.Contracts.Response.Lägenhetsförteckning.Bostadsrätt;
 
 /// <summary>
 /// One object in the apartment register with its owners, buyers and second-hand tenants.

@@ -74,13 +74,14 @@ public static class TaskStatusValues
 
     /// <summary>
     /// An expression-bodied property, so every read returns a new array and callers may modify it
-    /// freely. UtläggSigneratn is not in the list, so a check against this set rejects "Signerat".
+    /// freely.
     /// </summary>
     public static string[] UtläggStatusValues => [
       Skapad,
       Avbruten,
       Klar,
       VäntarPåBackend,
+      UtläggSignerat,
       UtläggBetalningsmottagareBekräftad,
       UtläggSkickad,
       UtläggAvbruten,

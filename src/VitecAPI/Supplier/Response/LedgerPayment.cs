@@ -8,7 +8,7 @@ namespace Caldarel.CoreAPI.Contracts.VitecAPI.Supplier.Response
     /// One entry of LedgerRowWithPayments.Payments; amounts come plain and InCurrency, as on
     /// LedgerRow.
     /// </summary>
-    [SwaggerSchema(@"http://help.fastighet.vitec.net/VitecEkonomiServices/html/T_Vitec_Ekonomi_Services_Supplier_LedgerPayment.htm"" target=""_blank"">http://help.fastighet.vitec.net/VitecEkonomiServices/html/T_Vitec_Ekonomi_Services_Supplier_LedgerPayment.htm</a>")]
+    [SwaggerSchema(@"<a href=""http://help.fastighet.vitec.net/VitecEkonomiServices/html/T_Vitec_Ekonomi_Services_Supplier_LedgerPayment.htm"" target=""_blank"">http://help.fastighet.vitec.net/VitecEkonomiServices/html/T_Vitec_Ekonomi_Services_Supplier_LedgerPayment.htm</a>")]
 
 
     /// <summary>
