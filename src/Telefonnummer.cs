@@ -147,7 +147,7 @@ namespace Caldarel.CoreAPI.Contracts
             this.Landskod = System.Convert.ToInt32(telefonnummer.Substring(0, 3)); // default: 3siffriga landskoder
             foreach (int it in kortaLandskoder)
             {
-                if (telefonnummer.StartsWith($@"{it}"))
+                if (telefonnummer.StartsWith(it.ToString()))
                 {
                     this.Landskod = it;
                     break;

@@ -33,6 +33,6 @@ public class BackendTaskDocument : WorkflowDocumentBase
             return default;
         // Same JSON-then-BSON round trip as SigneringDocument.GetData, so enums stored as strings
         // come back correctly. Returns default when Data is null.
-        return BsonSerializer.Deserialize<T>(JsonSerializer.Serialize((dynamic)Data) as string);
+        return BsonSerializer.Deserialize<T>(JsonSerializer.Serialize(Data));
     }
 }

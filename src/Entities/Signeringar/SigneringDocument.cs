@@ -30,7 +30,7 @@ public class SigneringDocument : WorkflowDocumentBase
             return default;
         // Data goes through JSON text and then the BSON deserializer, so enums stored as strings
         // by the BSON mapping come back as the right values. Returns default when Data is null.
-        return BsonSerializer.Deserialize<T>(JsonSerializer.Serialize((dynamic)Data) as string);
+        return BsonSerializer.Deserialize<T>(JsonSerializer.Serialize(Data));
     }
 }
 

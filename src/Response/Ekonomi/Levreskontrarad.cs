@@ -21,7 +21,7 @@ public class Levreskontrarad
 
     public LedgerRowWithPayments Rad { get; set; }
     /// <summary>
-    /// Example: year 2024, routine 5, voucher 17 gives "2024-5-17"; a null Rad gives "--".
+    /// Example: year 2024, routine F, voucher 17 gives "2024-F-17"; a null Rad gives "--".
     /// </summary>
     public string Id => $"{Rad?.AccountingYear}-{Rad?.Routine}-{Rad?.VoucherNumber}";
     public string Status
